@@ -13,7 +13,12 @@ namespace LocalizationExample
             foreach (string arg in args)
             {
                 int dot = arg.IndexOf('.');
-                Type table = typeof(Localization).Assembly.GetType(typeof(Localization).Namespace + "." + arg.Substring(0, dot));
+                Type table = dot < 0 ? null : typeof(Localization).Assembly.GetType(typeof(Localization).Namespace + "." + arg.Substring(0, dot));
+                if (null == table)
+                {
+                    Console.WriteLine(arg + ": not a Table.Key (tables: App, Dialog, View, Common)");
+                    continue;
+                }
                 Console.WriteLine(arg + " = " + Localization.GetLocalizedString(table, arg.Substring(dot + 1)));
             }
         }

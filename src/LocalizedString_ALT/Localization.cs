@@ -35,9 +35,9 @@ namespace FME.Localization.Foundation.Private
             try
             {
                 // Check for a language override in the registry.
-                RegistryKey runtimeKey = Registry.CurrentUser.OpenSubKey(RegistrySettings + LocalizationKeyPath);
-                if (null != runtimeKey)
-                    CurrentLanguangeName = runtimeKey.GetValue(LocalizationKey) as string;
+                using (RegistryKey runtimeKey = Registry.CurrentUser.OpenSubKey(RegistrySettings + LocalizationKeyPath))
+                    if (null != runtimeKey)
+                        CurrentLanguangeName = runtimeKey.GetValue(LocalizationKey) as string;
                 if (String.IsNullOrEmpty(CurrentLanguangeName))
                 {
                     CultureInfo cultureInfo = Thread.CurrentThread.CurrentUICulture;
