@@ -25,7 +25,7 @@ namespace FME.Localization.Foundation.Private
         private static readonly string LocalizationFilePostfix = "_Localization";
         private static readonly string DefaultLanguageName = "en";
 
-        private static string CurrentLanguangeName = null;
+        private static string CurrentLanguageName = null;
 
         static Localization()
         {
@@ -37,16 +37,16 @@ namespace FME.Localization.Foundation.Private
                 // Check for a language override in the registry.
                 using (RegistryKey runtimeKey = Registry.CurrentUser.OpenSubKey(RegistrySettings + LocalizationKeyPath))
                     if (null != runtimeKey)
-                        CurrentLanguangeName = runtimeKey.GetValue(LocalizationKey) as string;
-                if (String.IsNullOrEmpty(CurrentLanguangeName))
+                        CurrentLanguageName = runtimeKey.GetValue(LocalizationKey) as string;
+                if (String.IsNullOrEmpty(CurrentLanguageName))
                 {
                     CultureInfo cultureInfo = Thread.CurrentThread.CurrentUICulture;
                     
                     if (!DefaultLanguageName.Equals(Thread.CurrentThread.CurrentUICulture.Name, StringComparison.InvariantCulture))
-                        CurrentLanguangeName = cultureInfo.Name;
+                        CurrentLanguageName = cultureInfo.Name;
                 }
 
-                if (!String.IsNullOrEmpty(CurrentLanguangeName))
+                if (!String.IsNullOrEmpty(CurrentLanguageName))
                 {
                     // Allow languages loaded from HKCU to be in the form e.g. en-US.
                     // When stripping of the country code string, look for the '-'
@@ -55,27 +55,27 @@ namespace FME.Localization.Foundation.Private
                     //  using CHS and CN).
                     
                     // zh-CN is a special case since it is also commonly formatted zh-cn.
-                    if (CurrentLanguangeName.StartsWith("zh-cn") || CurrentLanguangeName.StartsWith("zh-CN") || CurrentLanguangeName.StartsWith("zh-chs"))
+                    if (CurrentLanguageName.StartsWith("zh-cn") || CurrentLanguageName.StartsWith("zh-CN") || CurrentLanguageName.StartsWith("zh-chs"))
                     {
-                        CurrentLanguangeName = "zh-CHS";
+                        CurrentLanguageName = "zh-CHS";
                     }
 
                     // zh-CHS is also a special case since it also should be zh-chs.
-                    if (!CurrentLanguangeName.StartsWith("zh-chs") && !CurrentLanguangeName.StartsWith("zh-CHS"))
+                    if (!CurrentLanguageName.StartsWith("zh-chs") && !CurrentLanguageName.StartsWith("zh-CHS"))
                     {
-                        int index = CurrentLanguangeName.IndexOf("-");
+                        int index = CurrentLanguageName.IndexOf("-");
                         if (index > 0)
                         {
-                            CurrentLanguangeName = CurrentLanguangeName.Remove(index);
+                            CurrentLanguageName = CurrentLanguageName.Remove(index);
                         }
                     }
                 }
 
-                if (!String.IsNullOrEmpty(CurrentLanguangeName))
+                if (!String.IsNullOrEmpty(CurrentLanguageName))
                 {
-                    String subFolder = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+                    String assemblyFolder = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
                     String location = null;
-                    String assemblyName = CurrentLanguangeName + LocalizationFilePostfix;
+                    String assemblyName = CurrentLanguageName + LocalizationFilePostfix;
                     String assemblyShortName = LocalizationAssemblyFilePrefix + assemblyName;
 
                     Assembly assembly = null;
@@ -85,7 +85,7 @@ namespace FME.Localization.Foundation.Private
                     {
                         try
                         {
-                            location = subFolder + "\\" + CurrentLanguangeName + "\\";
+                            location = assemblyFolder + "\\" + CurrentLanguageName + "\\";
                             assembly = Assembly.LoadFrom(location + assemblyShortName + ".dll");
                         }
                         catch (Exception ex)
@@ -100,7 +100,7 @@ namespace FME.Localization.Foundation.Private
                     {
                         try
                         {
-                            location = subFolder + "\\default\\";
+                            location = assemblyFolder + "\\default\\";
                             assembly = Assembly.LoadFrom(location + assemblyShortName + ".dll");
                         }
                         catch (Exception ex)
@@ -125,8 +125,8 @@ namespace FME.Localization.Foundation.Private
 
                     if (null != assembly)
                     {
-                        String localededClassName = LocalizationClassPrefix + assemblyName.Replace("-", "_");
-                        Type type = assembly.GetType(localededClassName);
+                        String localizedClassName = LocalizationClassPrefix + assemblyName.Replace("-", "_");
+                        Type type = assembly.GetType(localizedClassName);
                         if (null != type)
                         {
                             ConstructorInfo constructorInfo = type.GetConstructor(Type.EmptyTypes);
@@ -138,15 +138,15 @@ namespace FME.Localization.Foundation.Private
             }
             catch (Exception ex)
             {
-                Trace.WriteLine("Error loading localization assembly [" + CurrentLanguangeName + "]:" + ex.Message);
+                Trace.WriteLine("Error loading localization assembly [" + CurrentLanguageName + "]:" + ex.Message);
             }
         }
 
         public static String GetLanguage()
         {
-            if (String.IsNullOrEmpty(CurrentLanguangeName))
+            if (String.IsNullOrEmpty(CurrentLanguageName))
                 return DefaultLanguageName;
-            return CurrentLanguangeName;
+            return CurrentLanguageName;
         }
 
         // Country variants of a language map to the base language:
@@ -154,10 +154,10 @@ namespace FME.Localization.Foundation.Private
         public static String GetLanguagePath()
         {
             String language;
-            if (String.IsNullOrEmpty(CurrentLanguangeName))
+            if (String.IsNullOrEmpty(CurrentLanguageName))
                 language = DefaultLanguageName;
             else
-                language = CurrentLanguangeName;
+                language = CurrentLanguageName;
 
             if (language.StartsWith("en-"))
                 language = "en";
@@ -179,7 +179,7 @@ namespace FME.Localization.Foundation.Private
             catch (Exception ex)
             {
                 localizedString = localizationKey;
-                Trace.WriteLine("FME: Localization key not found [" + localizationKey + "] with language [" + CurrentLanguangeName + "]: " + ex.Message);
+                Trace.WriteLine("FME: Localization key not found [" + localizationKey + "] with language [" + CurrentLanguageName + "]: " + ex.Message);
             }
             return localizedString;
         }
